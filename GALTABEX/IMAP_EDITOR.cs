@@ -106,14 +106,10 @@ namespace GALTABEX
 
 		public void Push(TEMPLATE item)
 		{
-			TEMPLATE i;
-			i = default(TEMPLATE);
-			i = item;
-
 			// When full, the oldest entry at index 0 is dropped. With capacity 10, cap is 11 and
 			// the eleventh push removes the first.
 			if (items.Count >= items.Capacity - 1) items.RemoveAt(0);
-			items.Add(i);
+			items.Add(item);
 		}
 		/// <summary>
 		/// Returns default(TEMPLATE) when empty instead of throwing.
